@@ -1,0 +1,43 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class RisingLoop : MonoBehaviour
+{
+	public float posEnd;
+
+	public float posStart;
+
+	public virtual void Start()
+	{
+		Vector3 position = base.transform.position;
+		position.y = posStart;
+		base.transform.position = position;
+	}
+
+	public virtual void Update()
+	{
+		float y = base.transform.position.y + Game.speedChaNum;
+		Vector3 position = base.transform.position;
+		position.y = y;
+		base.transform.position = position;
+		// Wraps back to posStart as soon as y passes posEnd, so a positive Game.speedChaNum moves
+		// it upward and a non-positive one never wraps.
+		if (!(base.transform.position.y <= posEnd))
+		{
+			Vector3 resetPosition = base.transform.position;
+			resetPosition.y = posStart;
+			base.transform.position = resetPosition;
+		}
+	}
+
+	/// <summary>
+	/// Main is not a Unity message, so these defaults apply only if something calls it; otherwise
+	/// the inspector values are used.
+	/// </summary>
+	public virtual void Main()
+	{
+		posEnd = 1.59f;
+		posStart = 1.02f;
+	}
+}
