@@ -2,12 +2,12 @@ using UnityEngine;
 
 [System.Serializable]
 public class CallCSCode : MonoBehaviour {
-	private myCS csScript;
+	private _test csScript;
 	    public CallCSCode () {
     }
     public virtual void Awake () {
-        // Expects a myCS component on this object. Its showMessage runs once, on wake.
-        csScript = ((myCS)(object)(GetComponent ("myCS")));
+        // Expects a _test component on this object. Its showMessage runs once, on wake.
+        csScript = ((_test)(object)(GetComponent ("_test")));
         csScript.showMessage ();
     }
     public virtual void Start () {

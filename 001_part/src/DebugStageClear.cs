@@ -7,7 +7,7 @@ public class DebugStageClear : MonoBehaviour
 {
     private UILabel label;
 
-    public override void Start()
+    public virtual void Start()
     {
         // An object named "Label(stage)" with a UILabel must exist when Start runs, because
         // StageClearCnt also writes to this label.
@@ -15,11 +15,11 @@ public class DebugStageClear : MonoBehaviour
         label.text = RuntimeServices.op_Addition("stage", (object) Game.stageNum);
     }
 
-    public override void Update()
+    public virtual void Update()
     {
     }
 
-    public override void StageClearCnt()
+    public virtual void StageClearCnt()
     {
         Game.stageNum++;
         // The counter only runs 0 to 7. After 7 it wraps to 0 (7 -> 8 -> 0), so eight calls bring
@@ -85,7 +85,7 @@ public class DebugStageClear : MonoBehaviour
         Debug.Log(RuntimeServices.op_Addition("StageClearCnt", (object) Game.stageNum));
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

@@ -18,6 +18,6 @@ public class _test : MonoBehaviour {
 	// show function
 	
 	public virtual void showMessage(){
-	
+		Debug.Log(message);
 	}
 }
