@@ -148,15 +148,25 @@ public class Btn_Item_Manager : MonoBehaviour
         // The offset is computed once before the draw, so the sushi or coin spawned in this call
         // uses the same jitter.
         Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
-        // The chain is checked in order and stops at the first flag that matches. Since it tests
-        // isStageClear_st01 for both 0 and 1 first, the later branches run only when that flag
-        // holds some other value. If no branch matches, sushiNum keeps the value from the previous
-        // press of any button, because it is static and shared by all instances.
-        if (Game.isStageClear_st01 == 0) {
-            // Random.Range with int arguments excludes the upper bound. Range(0, 5) yields 0 to 4,
-            // so only the first five cases can be reached before the first stage is cleared.
-            sushiNum = UnityEngine.Random.Range(0, 5);
-            Debug.Log("STAGE0");
+        // The chain is checked in order and stops at the first flag that matches, so the highest
+        // stage cleared is tested first and wins, as in GachaPanelController.GachaNumBai. If no
+        // branch matches, sushiNum keeps the value from the previous press of any button, because
+        // it is static and shared by all instances.
+        if (Game.isStageClear_st06 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 26);
+            Debug.Log("STAGE6");
+        } else if (Game.isStageClear_st05 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 22);
+            Debug.Log("STAGE5");
+        } else if (Game.isStageClear_st04 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 17);
+            Debug.Log("STAGE4");
+        } else if (Game.isStageClear_st03 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 14);
+            Debug.Log("STAGE3");
+        } else if (Game.isStageClear_st02 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 12);
+            Debug.Log("STAGE2");
         } else if (Game.isStageClear_st01 == 1) {
             // The pool grows as stages are cleared: 8, 12, 14, 17, 22 and 26 entries. That gives
             // the index ranges 0–7, 0–11, 0–13, 0–16, 0–21 and 0–25. Adding a sushi to a pool
@@ -164,21 +174,11 @@ public class Btn_Item_Manager : MonoBehaviour
             // that already exist.
             sushiNum = UnityEngine.Random.Range(0, 8);
             Debug.Log("STAGE1");
-        } else if (Game.isStageClear_st02 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 12);
-            Debug.Log("STAGE2");
-        } else if (Game.isStageClear_st03 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 14);
-            Debug.Log("STAGE3");
-        } else if (Game.isStageClear_st04 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 17);
-            Debug.Log("STAGE4");
-        } else if (Game.isStageClear_st05 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 22);
-            Debug.Log("STAGE5");
-        } else if (Game.isStageClear_st06 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 26);
-            Debug.Log("STAGE6");
+        } else if (Game.isStageClear_st01 == 0) {
+            // Random.Range with int arguments excludes the upper bound. Range(0, 5) yields 0 to 4,
+            // so only the first five cases can be reached before the first stage is cleared.
+            sushiNum = UnityEngine.Random.Range(0, 5);
+            Debug.Log("STAGE0");
         }
         // Each case checks its own unlock flag and shows a coin when that flag is not 1, so a draw
         // from the pool never fails. It only changes what appears. Cases 0 to 4 belong to the
@@ -425,23 +425,23 @@ public class Btn_Item_Manager : MonoBehaviour
     {
         TimerInit();
         Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
-        if (Game.isStageClear_st01 == 0) {
+        if (Game.isStageClear_st06 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 26);
+        } else if (Game.isStageClear_st05 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 22);
+        } else if (Game.isStageClear_st04 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 17);
+        } else if (Game.isStageClear_st03 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 14);
+        } else if (Game.isStageClear_st02 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 12);
+        } else if (Game.isStageClear_st01 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 8);
+        } else if (Game.isStageClear_st01 == 0) {
             sushiNum = UnityEngine.Random.Range(0, 5);
             // RuntimeServices.op_Addition joins the string and the int for the log. The log is
             // written only in the branch for the first pool.
             Debug.Log(RuntimeServices.op_Addition("BtnChiku", sushiNum));
-        } else if (Game.isStageClear_st01 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 8);
-        } else if (Game.isStageClear_st02 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 12);
-        } else if (Game.isStageClear_st03 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 14);
-        } else if (Game.isStageClear_st04 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 17);
-        } else if (Game.isStageClear_st05 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 22);
-        } else if (Game.isStageClear_st06 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 26);
         }
         switch (sushiNum) {
             case 0:
@@ -671,23 +671,23 @@ public class Btn_Item_Manager : MonoBehaviour
     {
         TimerInit();
         Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
-        if (Game.isStageClear_st01 == 0) {
-            sushiNum = UnityEngine.Random.Range(0, 5);
-        } else if (Game.isStageClear_st01 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 8);
-        } else if (Game.isStageClear_st02 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 12);
-        } else if (Game.isStageClear_st03 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 14);
-        } else if (Game.isStageClear_st04 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 17);
-        } else if (Game.isStageClear_st05 == 1) {
-            sushiNum = UnityEngine.Random.Range(0, 22);
-        } else if (Game.isStageClear_st06 == 1) {
+        if (Game.isStageClear_st06 == 1) {
             // Range(0, 25) yields 0 to 24, so case 25 below cannot be drawn from this method's own
             // ranges. It can only run if sushiNum arrives unchanged from another button's draw,
             // when none of the stage branches here match.
             sushiNum = UnityEngine.Random.Range(0, 25);
+        } else if (Game.isStageClear_st05 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 22);
+        } else if (Game.isStageClear_st04 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 17);
+        } else if (Game.isStageClear_st03 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 14);
+        } else if (Game.isStageClear_st02 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 12);
+        } else if (Game.isStageClear_st01 == 1) {
+            sushiNum = UnityEngine.Random.Range(0, 8);
+        } else if (Game.isStageClear_st01 == 0) {
+            sushiNum = UnityEngine.Random.Range(0, 5);
         }
         switch (sushiNum) {
             case 0:

@@ -21,17 +21,17 @@ public class RemoverSara01 : MonoBehaviour
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
 			// The (int) cast truncates toward zero, e.g. 10 * 1.5 = 15 but 7 * 1.5 = 10.5 becomes
 			// 10.
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreShou * Game.sara01odds);
+			AddStageScore(Game.itemGetScoreShou * Game.sara01odds);
 		}
 		else if (other.gameObject.tag == "tagChiku")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreChiku * Game.sara01odds);
+			AddStageScore(Game.itemGetScoreChiku * Game.sara01odds);
 		}
 		else if (other.gameObject.tag == "tagBai")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreBai * Game.sara01odds);
+			AddStageScore(Game.itemGetScoreBai * Game.sara01odds);
 		}
 		else if (other.gameObject.tag == "tagCoin")
 		{
@@ -44,7 +44,28 @@ public class RemoverSara01 : MonoBehaviour
 		{
 			// Special items score the same as tagBai.
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreBai * Game.sara01odds);
+			AddStageScore(Game.itemGetScoreBai * Game.sara01odds);
+		}
+	}
+
+	/// <summary>
+	/// Credits, or with a negative amount debits, the score of the stage in play, chosen as
+	/// Btn_Item_Manager's useItemCost methods choose it.
+	/// </summary>
+	public static void AddStageScore(float points)
+	{
+		if (Game.isStagePlay_st01 == 1) {
+			Game.score01 = (int)(Game.score01 + points);
+		} else if (Game.isStagePlay_st02 == 1) {
+			Game.score02 = (int)(Game.score02 + points);
+		} else if (Game.isStagePlay_st03 == 1) {
+			Game.score03 = (int)(Game.score03 + points);
+		} else if (Game.isStagePlay_st04 == 1) {
+			Game.score04 = (int)(Game.score04 + points);
+		} else if (Game.isStagePlay_st05 == 1) {
+			Game.score05 = (int)(Game.score05 + points);
+		} else if (Game.isStagePlay_st06 == 1) {
+			Game.score06 = (int)(Game.score06 + points);
 		}
 	}
 }

@@ -17,17 +17,17 @@ public class RemoverSara02 : MonoBehaviour
 		if (other.gameObject.tag == "tagShou")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreShou * Game.sara02odds);
+			RemoverSara01.AddStageScore(Game.itemGetScoreShou * Game.sara02odds);
 		}
 		else if (other.gameObject.tag == "tagChiku")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreChiku * Game.sara02odds);
+			RemoverSara01.AddStageScore(Game.itemGetScoreChiku * Game.sara02odds);
 		}
 		else if (other.gameObject.tag == "tagBai")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreBai * Game.sara02odds);
+			RemoverSara01.AddStageScore(Game.itemGetScoreBai * Game.sara02odds);
 		}
 		else if (other.gameObject.tag == "tagCoin")
 		{
@@ -38,7 +38,7 @@ public class RemoverSara02 : MonoBehaviour
 		else if (other.gameObject.tag == "tagSpecial")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 + Game.itemGetScoreBai * Game.sara02odds);
+			RemoverSara01.AddStageScore(Game.itemGetScoreBai * Game.sara02odds);
 		}
 	}
 }

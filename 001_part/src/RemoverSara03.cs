@@ -18,19 +18,19 @@ public class RemoverSara03 : MonoBehaviour
 		{
 			Debug.Log("SARA03A");
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 - Game.itemGetScoreShou * Game.sara03odds);
+			RemoverSara01.AddStageScore(-Game.itemGetScoreShou * Game.sara03odds);
 		}
 		else if (other.gameObject.tag == "tagChiku")
 		{
 			Debug.Log("SARA03B");
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 - Game.itemGetScoreChiku * Game.sara03odds);
+			RemoverSara01.AddStageScore(-Game.itemGetScoreChiku * Game.sara03odds);
 		}
 		else if (other.gameObject.tag == "tagBai")
 		{
 			Debug.Log("SARA03C");
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 - Game.itemGetScoreBai * Game.sara03odds);
+			RemoverSara01.AddStageScore(-Game.itemGetScoreBai * Game.sara03odds);
 		}
 		else if (other.gameObject.tag == "tagCoin")
 		{
@@ -42,7 +42,7 @@ public class RemoverSara03 : MonoBehaviour
 		else if (other.gameObject.tag == "tagSpecial")
 		{
 			UnityEngine.Object.Destroy(other.gameObject, Game.sushiTimeCnt);
-			Game.score01 = (int)(Game.score01 - Game.itemGetScoreBai * Game.sara03odds);
+			RemoverSara01.AddStageScore(-Game.itemGetScoreBai * Game.sara03odds);
 		}
 	}
 }
