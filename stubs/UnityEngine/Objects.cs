@@ -97,15 +97,30 @@ namespace UnityEngine
 			return components.Find(c => c.GetType().Name == type);
 		}
 
+		public Component[] GetComponents(Type type)
+		{
+			return components.FindAll(type.IsInstanceOfType).ToArray();
+		}
+
+		public void SendMessage(string methodName)
+		{
+			Send(methodName);
+		}
+
+		public void SendMessage(string methodName, object value)
+		{
+			Send(methodName, value);
+		}
+
 		/// <summary>
 		/// Calls the method on every script of this object that has it; with none, logs an error.
 		/// </summary>
-		public void SendMessage(string methodName)
+		private void Send(string methodName, params object[] args)
 		{
 			bool received = false;
 			foreach (Component component in components.ToArray())
 			{
-				if (component is MonoBehaviour script && script.Call(methodName)) received = true;
+				if (component is MonoBehaviour script && script.Call(methodName, args)) received = true;
 			}
 			if (!received) Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
