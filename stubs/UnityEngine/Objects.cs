@@ -170,6 +170,16 @@ namespace UnityEngine
 		}
 
 		/// <summary>
+		/// A clone is new to the loop, so it gets its own Start.
+		/// </summary>
+		internal override Component Copy()
+		{
+			MonoBehaviour copy = (MonoBehaviour)base.Copy();
+			copy.started = false;
+			return copy;
+		}
+
+		/// <summary>
 		/// Runs the message if this script has it, public or not; one that returns IEnumerator runs
 		/// as a coroutine. A fault in it is logged and the game goes on.
 		/// </summary>
