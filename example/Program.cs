@@ -87,9 +87,10 @@ public static class Commands
 		{
 			Vector3 p = o.transform.localPosition;
 			string line = string.Format(CultureInfo.InvariantCulture, "  {0} ({1:0.##}, {2:0.##}, {3:0.##})", o.name, p.x, p.y, p.z);
-			if (o.GetComponent<UILabel>() != null) line += " text \"" + o.GetComponent<UILabel>().text + "\"";
-			if (o.GetComponent<UISprite>() != null) line += " sprite \"" + o.GetComponent<UISprite>().spriteName + "\"";
-			if (o.GetComponent<UIWidget>() != null) line += string.Format(CultureInfo.InvariantCulture, " alpha {0:0.##}", o.GetComponent<UIWidget>().color.a);
+			UIWidget widget = o.GetComponent<UIWidget>();
+			if (widget is UILabel label) line += " text \"" + label.text + "\"";
+			if (widget is UISprite sprite) line += " sprite \"" + sprite.spriteName + "\"";
+			if (widget != null) line += string.Format(CultureInfo.InvariantCulture, " alpha {0:0.##}", widget.color.a);
 			output.WriteLine(line);
 		}
 	}

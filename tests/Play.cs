@@ -41,23 +41,18 @@ public static class Play
 		foreach (string command in commands) Commands.Run(command, TextWriter.Null);
 	}
 
-	public static GameObject Find(string name)
-	{
-		return GameObject.Find(name);
-	}
-
 	public static string Text(string name)
 	{
-		return Find(name).GetComponent<UILabel>().text;
+		return GameObject.Find(name).GetComponent<UILabel>().text;
 	}
 
 	public static string Sprite(string name)
 	{
-		return Find(name).GetComponent<UISprite>().spriteName;
+		return GameObject.Find(name).GetComponent<UISprite>().spriteName;
 	}
 
 	public static float Y(string name)
 	{
-		return Find(name).transform.localPosition.y;
+		return GameObject.Find(name).transform.localPosition.y;
 	}
 }

@@ -84,12 +84,12 @@ public class PrizeTests
 		Play.Load("collection");
 		Assert.Equal("img_A01", Play.Sprite("Sprite(item03)"));
 		Assert.Equal("img_iconBGH", Play.Sprite("Sprite(item04)"));
-		Assert.Equal(0.9f, Play.Find("TabBG").GetComponent<UIWidget>().color.r);
+		Assert.Equal(0.9f, GameObject.Find("TabBG").GetComponent<UIWidget>().color.r);
 		Play.Do("click TabChiku");
 		Assert.Equal("img_B05", Play.Sprite("Sprite(item03)"));
-		Assert.Equal(0.8f, Play.Find("TabBG").GetComponent<UIWidget>().color.g);
+		Assert.Equal(0.8f, GameObject.Find("TabBG").GetComponent<UIWidget>().color.g);
 		Play.Do("click TabShou");
 		Assert.Equal("img_iconBGH", Play.Sprite("Sprite(item03)"));
-		Assert.Equal(0.4f, Play.Find("TabBG").GetComponent<UIWidget>().color.g);
+		Assert.Equal(0.4f, GameObject.Find("TabBG").GetComponent<UIWidget>().color.g);
 	}
 }

@@ -42,7 +42,7 @@ public class ScreenTests
 		Play.Load("title");
 		Play.Do("click BtnHelp", "wait 0.5");
 		Assert.Equal("title", Engine.SceneName);
-		Assert.InRange(Play.Find("Main Camera").GetComponent<UIWidget>().color.a, 0.4f, 0.6f);
+		Assert.InRange(GameObject.Find("Main Camera").GetComponent<UIWidget>().color.a, 0.4f, 0.6f);
 		Play.Do("wait 0.5");
 		Assert.Equal("help", Engine.SceneName);
 		Game.scoreCoin = 7;

@@ -21,7 +21,7 @@ public class StageTests
 	/// </summary>
 	private static string Plate(int plate)
 	{
-		SaraSpawner spawner = Play.Find("SaraSpawner").GetComponent<SaraSpawner>();
+		SaraSpawner spawner = GameObject.Find("SaraSpawner").GetComponent<SaraSpawner>();
 		Transform prefab = (Transform)typeof(SaraSpawner).GetField("prefab" + plate).GetValue(spawner);
 		Object.Instantiate(prefab, spawner.transform.position, spawner.transform.rotation);
 		return "Sara0" + plate + "(Clone)";
@@ -42,8 +42,8 @@ public class StageTests
 		Game.score01 = 200;
 		Play.Do("wait 0");
 		Assert.Equal(-290f, Play.Y("Image Button(btn_chiku)"));
-		Assert.Equal(1f, Play.Find("BtnChikuImg").GetComponent<UIWidget>().color.a);
-		Assert.Equal(0f, Play.Find("BtnShouImg").GetComponent<UIWidget>().color.a);
+		Assert.Equal(1f, GameObject.Find("BtnChikuImg").GetComponent<UIWidget>().color.a);
+		Assert.Equal(0f, GameObject.Find("BtnShouImg").GetComponent<UIWidget>().color.a);
 	}
 
 	[Fact]
@@ -70,7 +70,7 @@ public class StageTests
 		GameObject plate = Engine.Objects.First(o => o.tag == "tagSara");
 		Assert.InRange(plate.transform.position.x, -7f, 3.79f);
 		Assert.InRange(Play.Y("RisingLoop"), 1.02f, 1.59f);
-		Assert.Equal(Mathf.Sin(Time.time), Play.Find("Pusher").transform.position.z, 3);
+		Assert.Equal(Mathf.Sin(Time.time), GameObject.Find("Pusher").transform.position.z, 3);
 		Play.Do("wait 18.1");
 		Assert.DoesNotContain(plate, Engine.Objects);
 	}
@@ -166,9 +166,9 @@ public class StageTests
 		Play.Do("hit SpawnerStx2 tagBai", "hit SpawnerStx2 tagBai");
 		Assert.Equal(1000f, Play.Y("Image Button(Special)"));
 		Play.Do("hit SpawnerStx2 tagBai");
-		GameObject combo = Play.Find("prefabCombo(Clone)");
+		GameObject combo = GameObject.Find("prefabCombo(Clone)");
 		Assert.NotNull(combo);
-		Assert.NotNull(Play.Find("prefab1(Clone)").GetComponent<RisingEffect>());
+		Assert.NotNull(GameObject.Find("prefab1(Clone)").GetComponent<RisingEffect>());
 		Assert.Equal(0, Game.isSpecialPower);
 		Assert.Equal(-290f, Play.Y("Image Button(Special)"));
 		Play.Do("click BtnSpecial");
@@ -183,14 +183,14 @@ public class StageTests
 	public void ComboCountsPerSpawnerAndResetsAtStartCombo()
 	{
 		Stage(1);
-		GameObject spawner = Play.Find("SpawnerStx2");
+		GameObject spawner = GameObject.Find("SpawnerStx2");
 		Object.Instantiate(spawner, spawner.transform.position, spawner.transform.rotation);
 		Play.Do("hit SpawnerStx2 tagBai", "hit SpawnerStx2 tagBai", "hit SpawnerStx2(Clone) tagBai");
-		Assert.Null(Play.Find("prefabCombo(Clone)"));
+		Assert.Null(GameObject.Find("prefabCombo(Clone)"));
 		Play.Do("hit SpawnerStx2(Clone) tagBai", "hit SpawnerStx2(Clone) tagBai", "hit SpawnerStx2 tagCoin");
-		Assert.Equal(0, Play.Find("SpawnerStx2(Clone)").GetComponent<SpawnerStx2>().isTagBai);
-		Assert.Equal(2, Play.Find("SpawnerStx2").GetComponent<SpawnerStx2>().isTagBai);
-		Assert.NotNull(Play.Find("prefabCombo(Clone)"));
+		Assert.Equal(0, GameObject.Find("SpawnerStx2(Clone)").GetComponent<SpawnerStx2>().isTagBai);
+		Assert.Equal(2, GameObject.Find("SpawnerStx2").GetComponent<SpawnerStx2>().isTagBai);
+		Assert.NotNull(GameObject.Find("prefabCombo(Clone)"));
 	}
 
 	[Fact]
@@ -216,6 +216,6 @@ public class StageTests
 		Game.total_score = 42;
 		Play.Do("wait 0", "wait 0");
 		Assert.Equal(42, myJS.num);
-		Assert.Equal(42, Play.Find("CallCSCode").GetComponent<myJS>().scoreGC);
+		Assert.Equal(42, GameObject.Find("CallCSCode").GetComponent<myJS>().scoreGC);
 	}
 }
