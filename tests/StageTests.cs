@@ -57,9 +57,18 @@ public class StageTests
 		Assert.Equal(100, Game.score01);
 		Game.isStageClear_st01 = Game.isStageClear_st02 = 1;
 		Game.isGacha09 = Game.isGacha10 = Game.isGacha11 = Game.isGacha12 = Game.isGacha13 = 1;
-		string[] names = Enumerable.Range(0, 60).Select(i => { Play.Do("click BtnBai"); return Play.Text("Label(ItemName)"); }).Distinct().ToArray();
+		string[] Draws(string button) => Enumerable.Range(0, 60).Select(i => { Play.Do("click " + button); return Play.Text("Label(ItemName)"); }).Distinct().ToArray();
+		string[] names = Draws("BtnBai");
 		Assert.Contains("ハンバーグ", names);
 		Assert.DoesNotContain("新香巻き", names);
+		Game.isGacha34 = Game.isGacha35 = Game.isGacha36 = Game.isGacha37 = Game.isGacha38 = 1;
+		Game.isGacha59 = Game.isGacha60 = Game.isGacha61 = Game.isGacha62 = Game.isGacha63 = 1;
+		names = Draws("BtnChiku");
+		Assert.Contains(names, name => name != "コイン");
+		Assert.DoesNotContain("軍艦タルタル", names);
+		names = Draws("BtnShou");
+		Assert.Contains(names, name => name != "コイン");
+		Assert.DoesNotContain("軍艦いくら", names);
 	}
 
 	[Fact]
