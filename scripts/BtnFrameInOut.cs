@@ -5,14 +5,14 @@ using UnityEngine;
 public class BtnFrameInOut : MonoBehaviour {
 	
 	// Use this for initialization
-	public new void Start () {
+	public void Start () {
 		// Clears the panel clear flag each time this component starts, so the badge only shows for
 		// stages whose saved clear value is nonzero until the flag is set again.
 		Game.isPanelStageClear01=false;
 	}
 	
 	// Update is called once per frame
-	public new void Update () {
+	public void Update () {
 		// Looked up by name every frame; if any of these objects is missing or renamed, Find
 		// returns null and the position writes below throw.
 		GameObject btn_shou = GameObject.Find("Image Button(btn_shou)");
@@ -43,7 +43,7 @@ public class BtnFrameInOut : MonoBehaviour {
 		
 	}
 	
-	public new void stageClearIconDisplay(){
+	public void stageClearIconDisplay(){
 		// All six stage checks move this one icon, so when several play counters are nonzero the
 		// last matching stage decides. With every counter at zero, the icon stays wherever it was.
 		GameObject stagecler_icon = GameObject.Find("Sprite(stagecler_icon)");

@@ -6,16 +6,16 @@ using System.Collections;
 public class StageExitButton : MonoBehaviour {
 	
 	// Use this for initialization
-	public new void Start () {
+	public void Start () {
 	
 	}
 	
 	// Update is called once per frame
-	public new void Update () {
+	public void Update () {
 	}
 	
 	//戻るボタンが押されたら
-	public new IEnumerator BtnSelect(){
+	public IEnumerator BtnSelect(){
 		
 		//変数初期化
 		StagePlayInit();
@@ -50,7 +50,7 @@ public class StageExitButton : MonoBehaviour {
 	}
 	
 	//ステージプレイ回数の初期化
-	public new void StagePlayInit(){
+	public void StagePlayInit(){
 		Game.isStagePlay_st01 = 0;
 		Game.isStagePlay_st02 = 0;
 		Game.isStagePlay_st03 = 0;
