@@ -7,7 +7,7 @@ public class CallCSCode : MonoBehaviour {
     }
     public virtual void Awake () {
         // Expects a _test component on this object. Its showMessage runs once, on wake.
-        csScript = ((_test)(object)(GetComponent ("_test")));
+        csScript = (_test)GetComponent ("_test");
         csScript.showMessage ();
     }
     public virtual void Start () {

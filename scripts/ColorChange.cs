@@ -12,7 +12,7 @@ public class ColorChange : MonoBehaviour {
     /// isTabChiku, which beats isTabBai.
     /// </summary>
     public virtual void Update () {
-        UIWidget sprite = ((UIWidget)(object)GameObject.Find ("TabBG").GetComponent (typeof(UIWidget)));
+        UIWidget sprite = (UIWidget)GameObject.Find ("TabBG").GetComponent (typeof(UIWidget));
         if (Game.isTabBai) {
             sprite.color = new Color (0.9f, 0.5f, 0.8f, 0.5f);
         }

@@ -12,7 +12,7 @@ public class DebugStageClear : MonoBehaviour
         // An object named "Label(stage)" with a UILabel must exist when Start runs, because
         // StageClearCnt also writes to this label.
         label = (UILabel) GameObject.Find("Label(stage)").GetComponent("UILabel");
-        label.text = RuntimeServices.op_Addition("stage", (object) Game.stageNum);
+        label.text = RuntimeServices.op_Addition("stage", Game.stageNum);
     }
 
     public virtual void Update()
@@ -81,8 +81,8 @@ public class DebugStageClear : MonoBehaviour
                 Game.stackData = false;
                 break;
         }
-        label.text = RuntimeServices.op_Addition("stage", (object) Game.stageNum);
-        Debug.Log(RuntimeServices.op_Addition("StageClearCnt", (object) Game.stageNum));
+        label.text = RuntimeServices.op_Addition("stage", Game.stageNum);
+        Debug.Log(RuntimeServices.op_Addition("StageClearCnt", Game.stageNum));
     }
 
     public virtual void Main()
