@@ -17,11 +17,11 @@ public class RisingEffect : MonoBehaviour
 
 	public System.Collections.IEnumerator Remove()
 	{
-		float y = base.transform.position.y + 0.05f;
-		Vector3 position = base.transform.position;
+		float y = transform.position.y + 0.05f;
+		Vector3 position = transform.position;
 		position.y = y;
-		base.transform.position = position;
+		transform.position = position;
 		yield return new WaitForSeconds(2f);
-		UnityEngine.Object.Destroy(base.gameObject);
+		UnityEngine.Object.Destroy(gameObject);
 	}
 }

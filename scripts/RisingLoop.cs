@@ -10,24 +10,24 @@ public class RisingLoop : MonoBehaviour
 
 	public virtual void Start()
 	{
-		Vector3 position = base.transform.position;
+		Vector3 position = transform.position;
 		position.y = posStart;
-		base.transform.position = position;
+		transform.position = position;
 	}
 
 	public virtual void Update()
 	{
-		float y = base.transform.position.y + Game.speedChaNum;
-		Vector3 position = base.transform.position;
+		float y = transform.position.y + Game.speedChaNum;
+		Vector3 position = transform.position;
 		position.y = y;
-		base.transform.position = position;
+		transform.position = position;
 		// Wraps back to posStart as soon as y passes posEnd, so a positive Game.speedChaNum moves
 		// it upward and a non-positive one never wraps.
-		if (!(base.transform.position.y <= posEnd))
+		if (!(transform.position.y <= posEnd))
 		{
-			Vector3 resetPosition = base.transform.position;
+			Vector3 resetPosition = transform.position;
 			resetPosition.y = posStart;
-			base.transform.position = resetPosition;
+			transform.position = resetPosition;
 		}
 	}
 

@@ -12,22 +12,22 @@ public class SaraMove : MonoBehaviour
 
 	public virtual void Start()
 	{
-		Vector3 position = base.transform.position;
+		Vector3 position = transform.position;
 		position.x = posStart;
-		base.transform.position = position;
+		transform.position = position;
 	}
 
 	public virtual void Update()
 	{
-		float x = base.transform.position.x - speedNum;
-		Vector3 position = base.transform.position;
+		float x = transform.position.x - speedNum;
+		Vector3 position = transform.position;
 		position.x = x;
-		base.transform.position = position;
+		transform.position = position;
 		// Destroys the plate as soon as x drops below posEnd; at 0.01 per frame from 3.8 to -7
 		// that takes about 1080 frames.
-		if (!(base.transform.position.x >= posEnd))
+		if (!(transform.position.x >= posEnd))
 		{
-			UnityEngine.Object.Destroy(base.gameObject);
+			UnityEngine.Object.Destroy(gameObject);
 		}
 	}
 

@@ -35,16 +35,16 @@ public class SaraSpawner : MonoBehaviour
 			switch (saraNum)
 			{
 			case 0:
-				UnityEngine.Object.Instantiate(prefab1, base.transform.position, base.transform.rotation);
+				UnityEngine.Object.Instantiate(prefab1, transform.position, transform.rotation);
 				break;
 			case 1:
-				UnityEngine.Object.Instantiate(prefab2, base.transform.position, base.transform.rotation);
+				UnityEngine.Object.Instantiate(prefab2, transform.position, transform.rotation);
 				break;
 			case 2:
-				UnityEngine.Object.Instantiate(prefab3, base.transform.position, base.transform.rotation);
+				UnityEngine.Object.Instantiate(prefab3, transform.position, transform.rotation);
 				break;
 			case 3:
-				UnityEngine.Object.Instantiate(prefab4, base.transform.position, base.transform.rotation);
+				UnityEngine.Object.Instantiate(prefab4, transform.position, transform.rotation);
 				break;
 			}
 		}

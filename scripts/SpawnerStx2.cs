@@ -23,7 +23,7 @@ public class SpawnerStx2 : MonoBehaviour
 		// Coins get no hit effect.
 		if (other.gameObject.tag != "tagCoin")
 		{
-			UnityEngine.Object.Instantiate(prefab1, base.transform.position, base.transform.rotation);
+			UnityEngine.Object.Instantiate(prefab1, transform.position, transform.rotation);
 		}
 		if (other.gameObject.tag == "tagBai")
 		{
@@ -43,7 +43,7 @@ public class SpawnerStx2 : MonoBehaviour
 		if (Game.isSpecial)
 		{
 			Vector3 position = new Vector3(0f, 0.5f, 0f);
-			UnityEngine.Object.Instantiate(prefabCombo, base.transform.position + position, base.transform.rotation);
+			UnityEngine.Object.Instantiate(prefabCombo, transform.position + position, transform.rotation);
 			Game.isSpecialPower++;
 			Game.isSpecial = false;
 		}
