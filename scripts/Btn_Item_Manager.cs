@@ -189,9 +189,7 @@ public class Btn_Item_Manager : MonoBehaviour
                 // coin. Range(0, 2) yields 0 or 1, and 0 gives the coin. No other case in this
                 // file has that extra roll.
                 if (Game.isGacha01 == 1) {
-                    int num;
-                    num = UnityEngine.Random.Range(0, 2);
-                    if (num == 0) {
+                    if (UnityEngine.Random.Range(0, 2) == 0) {
                         iscoin();
                     } else {
                         label.text = "細巻きマグロ";
@@ -408,8 +406,7 @@ public class Btn_Item_Manager : MonoBehaviour
         // Range(0, 90) on ints gives a whole-degree yaw from 0 to 89. The turn adds to the
         // button's existing rotation, so it builds up over presses and changes the facing of the
         // next spawn.
-        int num2 = UnityEngine.Random.Range(0, 90);
-        transform.Rotate(0, num2, 0);
+        transform.Rotate(0, UnityEngine.Random.Range(0, 90), 0);
         // The cost is taken after the spawn, and the score is not checked first. A press with a
         // score below the cost still spawns an item and drives that stage's score lower, possibly
         // below zero.
@@ -658,8 +655,7 @@ public class Btn_Item_Manager : MonoBehaviour
         }
         // The same random yaw from 0 to 89 degrees as in BtnBai. It is applied before the charge,
         // so the order of steps matches the other buttons.
-        int num2 = UnityEngine.Random.Range(0, 90);
-        transform.Rotate(0, num2, 0);
+        transform.Rotate(0, UnityEngine.Random.Range(0, 90), 0);
         useItemCostChiku();
     }
     
@@ -901,8 +897,7 @@ public class Btn_Item_Manager : MonoBehaviour
                 }
                 break;
         }
-        int num = UnityEngine.Random.Range(0, 90);
-        transform.Rotate(0, num, 0);
+        transform.Rotate(0, UnityEngine.Random.Range(0, 90), 0);
         useItemCostShou();
     }
     

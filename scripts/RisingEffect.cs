@@ -17,9 +17,8 @@ public class RisingEffect : MonoBehaviour
 
 	public System.Collections.IEnumerator Remove()
 	{
-		float y = transform.position.y + 0.05f;
 		Vector3 position = transform.position;
-		position.y = y;
+		position.y += 0.05f;
 		transform.position = position;
 		yield return new WaitForSeconds(2f);
 		UnityEngine.Object.Destroy(gameObject);

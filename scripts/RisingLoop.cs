@@ -17,9 +17,8 @@ public class RisingLoop : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float y = transform.position.y + Game.speedChaNum;
 		Vector3 position = transform.position;
-		position.y = y;
+		position.y += Game.speedChaNum;
 		transform.position = position;
 		// Wraps back to posStart as soon as y passes posEnd, so a positive Game.speedChaNum moves
 		// it upward and a non-positive one never wraps.

@@ -19,9 +19,8 @@ public class SaraMove : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float x = transform.position.x - speedNum;
 		Vector3 position = transform.position;
-		position.x = x;
+		position.x -= speedNum;
 		transform.position = position;
 		// Destroys the plate as soon as x drops below posEnd; at 0.01 per frame from 3.8 to -7
 		// that takes about 1080 frames.
