@@ -6,7 +6,7 @@ public class ScoreManager : MonoBehaviour
 {
 	public virtual void Start()
 	{
-		Game.timeBar = 2;
+		Game.timeBar = Game.timeBarInit;
 	}
 
 	public virtual void Update()
