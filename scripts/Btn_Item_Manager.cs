@@ -129,11 +129,11 @@ public class Btn_Item_Manager : MonoBehaviour
         // The sine of time times 7 gives an x offset between -1 and 1 that changes quickly from
         // one press to the next. Items spawned close together in time therefore do not stack
         // exactly, for example sin(0.5 * 7) ≈ -0.35.
-        Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
+        Vector3 offset = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
         label.text = "コイン";
         // The spawn uses the button's current rotation. Because each press then turns the button
         // by a random yaw, later spawns face different directions.
-        Instantiate(img_X99, transform.position + b, transform.rotation);
+        Instantiate(img_X99, transform.position + offset, transform.rotation);
     }
     
     /// <summary>
@@ -147,7 +147,7 @@ public class Btn_Item_Manager : MonoBehaviour
         TimerInit();
         // The offset is computed once before the draw, so the sushi or coin spawned in this call
         // uses the same jitter.
-        Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
+        Vector3 offset = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
         // The chain is checked in order and stops at the first flag that matches, so the highest
         // stage cleared is tested first and wins, as in GachaPanelController.GachaNumBai. If no
         // branch matches, sushiNum keeps the value from the previous press of any button, because
@@ -193,7 +193,7 @@ public class Btn_Item_Manager : MonoBehaviour
                         iscoin();
                     } else {
                         label.text = "細巻きマグロ";
-                        Instantiate(img_C01, transform.position + b, transform.rotation);
+                        Instantiate(img_C01, transform.position + offset, transform.rotation);
                     }
                 } else {
                     iscoin();
@@ -202,7 +202,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 1:
                 if (Game.isGacha02 == 1) {
                     label.text = "カッパ巻き";
-                    Instantiate(img_C02, transform.position + b, transform.rotation);
+                    Instantiate(img_C02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -210,7 +210,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 2:
                 if (Game.isGacha03 == 1) {
                     label.text = "握りマグロ";
-                    Instantiate(img_A01, transform.position + b, transform.rotation);
+                    Instantiate(img_A01, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -218,7 +218,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 3:
                 if (Game.isGacha04 == 1) {
                     label.text = "細巻き納豆";
-                    Instantiate(img_C04, transform.position + b, transform.rotation);
+                    Instantiate(img_C04, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -226,7 +226,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 4:
                 if (Game.isGacha05 == 1) {
                     label.text = "納豆巻き";
-                    Instantiate(img_C05, transform.position + b, transform.rotation);
+                    Instantiate(img_C05, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -234,7 +234,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 5:
                 if (Game.isGacha06 == 1) {
                     label.text = "シメサバ";
-                    Instantiate(img_A24, transform.position + b, transform.rotation);
+                    Instantiate(img_A24, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -242,7 +242,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 6:
                 if (Game.isGacha07 == 1) {
                     label.text = "いなり";
-                    Instantiate(img_D01, transform.position + b, transform.rotation);
+                    Instantiate(img_D01, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -250,7 +250,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 7:
                 if (Game.isGacha08 == 1) {
                     label.text = "サーモン";
-                    Instantiate(img_A07, transform.position + b, transform.rotation);
+                    Instantiate(img_A07, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -258,7 +258,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 8:
                 if (Game.isGacha09 == 1) {
                     label.text = "ハンバーグ";
-                    Instantiate(img_A26, transform.position + b, transform.rotation);
+                    Instantiate(img_A26, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -266,7 +266,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 9:
                 if (Game.isGacha10 == 1) {
                     label.text = "焼ハラス";
-                    Instantiate(img_A10, transform.position + b, transform.rotation);
+                    Instantiate(img_A10, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -274,7 +274,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 10:
                 if (Game.isGacha11 == 1) {
                     label.text = "軍艦納豆";
-                    Instantiate(img_B06, transform.position + b, transform.rotation);
+                    Instantiate(img_B06, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -282,7 +282,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 11:
                 if (Game.isGacha12 == 1) {
                     label.text = "かつお";
-                    Instantiate(img_A17, transform.position + b, transform.rotation);
+                    Instantiate(img_A17, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -290,7 +290,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 12:
                 if (Game.isGacha13 == 1) {
                     label.text = "新香巻き";
-                    Instantiate(img_C03, transform.position + b, transform.rotation);
+                    Instantiate(img_C03, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -298,7 +298,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 13:
                 if (Game.isGacha14 == 1) {
                     label.text = "なす";
-                    Instantiate(img_A27, transform.position + b, transform.rotation);
+                    Instantiate(img_A27, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -306,7 +306,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 14:
                 if (Game.isGacha15 == 1) {
                     label.text = "イカ";
-                    Instantiate(img_A11, transform.position + b, transform.rotation);
+                    Instantiate(img_A11, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -314,7 +314,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 15:
                 if (Game.isGacha16 == 1) {
                     label.text = "アジ";
-                    Instantiate(img_A09, transform.position + b, transform.rotation);
+                    Instantiate(img_A09, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -322,7 +322,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 16:
                 if (Game.isGacha17 == 1) {
                     label.text = "軍艦コーン";
-                    Instantiate(img_B07, transform.position + b, transform.rotation);
+                    Instantiate(img_B07, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -330,7 +330,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 17:
                 if (Game.isGacha18 == 1) {
                     label.text = "軍艦たまご";
-                    Instantiate(img_B11, transform.position + b, transform.rotation);
+                    Instantiate(img_B11, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -338,7 +338,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 18:
                 if (Game.isGacha19 == 1) {
                     label.text = "ブリ";
-                    Instantiate(img_A06, transform.position + b, transform.rotation);
+                    Instantiate(img_A06, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -346,7 +346,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 19:
                 if (Game.isGacha20 == 1) {
                     label.text = "たこ";
-                    Instantiate(img_A12, transform.position + b, transform.rotation);
+                    Instantiate(img_A12, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -354,7 +354,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 20:
                 if (Game.isGacha21 == 1) {
                     label.text = "エビ";
-                    Instantiate(img_E01, transform.position + b, transform.rotation);
+                    Instantiate(img_E01, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -362,7 +362,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 21:
                 if (Game.isGacha22 == 1) {
                     label.text = "マイワシ";
-                    Instantiate(img_A21, transform.position + b, transform.rotation);
+                    Instantiate(img_A21, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -370,7 +370,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 22:
                 if (Game.isGacha23 == 1) {
                     label.text = "銅細巻き";
-                    Instantiate(img_C09, transform.position + b, transform.rotation);
+                    Instantiate(img_C09, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -378,7 +378,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 23:
                 if (Game.isGacha24 == 1) {
                     label.text = "軍艦銅";
-                    Instantiate(img_B18, transform.position + b, transform.rotation);
+                    Instantiate(img_B18, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -386,7 +386,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 24:
                 if (Game.isGacha25 == 1) {
                     label.text = "銅握り";
-                    Instantiate(img_A41, transform.position + b, transform.rotation);
+                    Instantiate(img_A41, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -397,7 +397,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 25:
                 if (Game.isGacha25 == 1) {
                     label.text = "銅握り";
-                    Instantiate(img_A41, transform.position + b, transform.rotation);
+                    Instantiate(img_A41, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -421,7 +421,7 @@ public class Btn_Item_Manager : MonoBehaviour
     public virtual void BtnChiku()
     {
         TimerInit();
-        Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
+        Vector3 offset = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
         if (Game.isStageClear_st06 == 1) {
             sushiNum = UnityEngine.Random.Range(0, 26);
         } else if (Game.isStageClear_st05 == 1) {
@@ -444,7 +444,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 0:
                 if (Game.isGacha26 == 1) {
                     label.text = "中トロ";
-                    Instantiate(img_A02, transform.position + b, transform.rotation);
+                    Instantiate(img_A02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -452,7 +452,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 1:
                 if (Game.isGacha27 == 1) {
                     label.text = "玉子";
-                    Instantiate(img_D02, transform.position + b, transform.rotation);
+                    Instantiate(img_D02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -460,7 +460,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 2:
                 if (Game.isGacha28 == 1) {
                     label.text = "軍艦ねぎとろ";
-                    Instantiate(img_B05, transform.position + b, transform.rotation);
+                    Instantiate(img_B05, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -468,7 +468,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 3:
                 if (Game.isGacha29 == 1) {
                     label.text = "軍艦カレー";
-                    Instantiate(img_B13, transform.position + b, transform.rotation);
+                    Instantiate(img_B13, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -476,7 +476,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 4:
                 if (Game.isGacha30 == 1) {
                     label.text = "真鯛";
-                    Instantiate(img_A05, transform.position + b, transform.rotation);
+                    Instantiate(img_A05, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -484,7 +484,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 5:
                 if (Game.isGacha31 == 1) {
                     label.text = "びんトロ";
-                    Instantiate(img_A04, transform.position + b, transform.rotation);
+                    Instantiate(img_A04, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -492,7 +492,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 6:
                 if (Game.isGacha32 == 1) {
                     label.text = "あなご";
-                    Instantiate(img_A20, transform.position + b, transform.rotation);
+                    Instantiate(img_A20, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -500,7 +500,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 7:
                 if (Game.isGacha33 == 1) {
                     label.text = "甘エビ";
-                    Instantiate(img_E02, transform.position + b, transform.rotation);
+                    Instantiate(img_E02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -508,7 +508,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 8:
                 if (Game.isGacha34 == 1) {
                     label.text = "サンマ";
-                    Instantiate(img_A28, transform.position + b, transform.rotation);
+                    Instantiate(img_A28, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -516,7 +516,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 9:
                 if (Game.isGacha35 == 1) {
                     label.text = "ホタテ";
-                    Instantiate(img_A25, transform.position + b, transform.rotation);
+                    Instantiate(img_A25, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -524,7 +524,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 10:
                 if (Game.isGacha36 == 1) {
                     label.text = "アジ";
-                    Instantiate(img_A15, transform.position + b, transform.rotation);
+                    Instantiate(img_A15, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -532,7 +532,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 11:
                 if (Game.isGacha37 == 1) {
                     label.text = "アボガド";
-                    Instantiate(img_A29, transform.position + b, transform.rotation);
+                    Instantiate(img_A29, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -540,7 +540,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 12:
                 if (Game.isGacha38 == 1) {
                     label.text = "軍艦タルタル";
-                    Instantiate(img_B15, transform.position + b, transform.rotation);
+                    Instantiate(img_B15, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -548,7 +548,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 13:
                 if (Game.isGacha39 == 1) {
                     label.text = "パパイア";
-                    Instantiate(img_A37, transform.position + b, transform.rotation);
+                    Instantiate(img_A37, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -556,7 +556,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 14:
                 if (Game.isGacha40 == 1) {
                     label.text = "ホッキ貝";
-                    Instantiate(img_A39, transform.position + b, transform.rotation);
+                    Instantiate(img_A39, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -564,7 +564,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 15:
                 if (Game.isGacha41 == 1) {
                     label.text = "軍艦生しらす";
-                    Instantiate(img_B03, transform.position + b, transform.rotation);
+                    Instantiate(img_B03, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -572,7 +572,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 16:
                 if (Game.isGacha42 == 1) {
                     label.text = "軍艦ねぎとろ";
-                    Instantiate(img_B04, transform.position + b, transform.rotation);
+                    Instantiate(img_B04, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -580,7 +580,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 17:
                 if (Game.isGacha43 == 1) {
                     label.text = "軍艦かに";
-                    Instantiate(img_B08, transform.position + b, transform.rotation);
+                    Instantiate(img_B08, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -588,7 +588,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 18:
                 if (Game.isGacha44 == 1) {
                     label.text = "軍艦カニカマ";
-                    Instantiate(img_B12, transform.position + b, transform.rotation);
+                    Instantiate(img_B12, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -596,7 +596,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 19:
                 if (Game.isGacha45 == 1) {
                     label.text = "フィラデルフィアロール";
-                    Instantiate(img_F02, transform.position + b, transform.rotation);
+                    Instantiate(img_F02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -604,7 +604,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 20:
                 if (Game.isGacha46 == 1) {
                     label.text = "カリフォルニアロール";
-                    Instantiate(img_F01, transform.position + b, transform.rotation);
+                    Instantiate(img_F01, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -612,7 +612,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 21:
                 if (Game.isGacha47 == 1) {
                     label.text = "生ハム";
-                    Instantiate(img_A22, transform.position + b, transform.rotation);
+                    Instantiate(img_A22, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -620,7 +620,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 22:
                 if (Game.isGacha48 == 1) {
                     label.text = "銀細巻き";
-                    Instantiate(img_C08, transform.position + b, transform.rotation);
+                    Instantiate(img_C08, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -628,7 +628,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 23:
                 if (Game.isGacha49 == 1) {
                     label.text = "軍艦銀";
-                    Instantiate(img_B17, transform.position + b, transform.rotation);
+                    Instantiate(img_B17, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -636,7 +636,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 24:
                 if (Game.isGacha50 == 1) {
                     label.text = "銀握り";
-                    Instantiate(img_A40, transform.position + b, transform.rotation);
+                    Instantiate(img_A40, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -647,7 +647,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 25:
                 if (Game.isGacha50 == 1) {
                     label.text = "コイン";
-                    Instantiate(img_X99, transform.position + b, transform.rotation);
+                    Instantiate(img_X99, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -666,7 +666,7 @@ public class Btn_Item_Manager : MonoBehaviour
     public virtual void BtnShou()
     {
         TimerInit();
-        Vector3 b = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
+        Vector3 offset = new Vector3(Mathf.Sin(Time.time * 7), 0, 0);
         if (Game.isStageClear_st06 == 1) {
             // Range(0, 25) yields 0 to 24, so case 25 below cannot be drawn from this method's own
             // ranges. It can only run if sushiNum arrives unchanged from another button's draw,
@@ -689,7 +689,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 0:
                 if (Game.isGacha51 == 1) {
                     label.text = "えんがわ";
-                    Instantiate(img_A16, transform.position + b, transform.rotation);
+                    Instantiate(img_A16, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -697,7 +697,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 1:
                 if (Game.isGacha52 == 1) {
                     label.text = "北京ダック";
-                    Instantiate(img_A34, transform.position + b, transform.rotation);
+                    Instantiate(img_A34, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -705,7 +705,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 2:
                 if (Game.isGacha53 == 1) {
                     label.text = "軍艦しらこ";
-                    Instantiate(img_B09, transform.position + b, transform.rotation);
+                    Instantiate(img_B09, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -713,7 +713,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 3:
                 if (Game.isGacha54 == 1) {
                     label.text = "スパム";
-                    Instantiate(img_D03, transform.position + b, transform.rotation);
+                    Instantiate(img_D03, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -721,7 +721,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 4:
                 if (Game.isGacha55 == 1) {
                     label.text = "チーズ";
-                    Instantiate(img_A32, transform.position + b, transform.rotation);
+                    Instantiate(img_A32, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -729,7 +729,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 5:
                 if (Game.isGacha56 == 1) {
                     label.text = "軍艦かにみそ";
-                    Instantiate(img_B10, transform.position + b, transform.rotation);
+                    Instantiate(img_B10, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -737,7 +737,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 6:
                 if (Game.isGacha57 == 1) {
                     label.text = "ハマチ";
-                    Instantiate(img_A08, transform.position + b, transform.rotation);
+                    Instantiate(img_A08, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -745,7 +745,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 7:
                 if (Game.isGacha58 == 1) {
                     label.text = "ズワイガニ";
-                    Instantiate(img_A13, transform.position + b, transform.rotation);
+                    Instantiate(img_A13, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -753,7 +753,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 8:
                 if (Game.isGacha59 == 1) {
                     label.text = "数の子";
-                    Instantiate(img_A14, transform.position + b, transform.rotation);
+                    Instantiate(img_A14, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -761,7 +761,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 9:
                 if (Game.isGacha60 == 1) {
                     label.text = "うなぎ";
-                    Instantiate(img_A18, transform.position + b, transform.rotation);
+                    Instantiate(img_A18, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -769,7 +769,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 10:
                 if (Game.isGacha61 == 1) {
                     label.text = "生ズワイガニ";
-                    Instantiate(img_A19, transform.position + b, transform.rotation);
+                    Instantiate(img_A19, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -777,7 +777,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 11:
                 if (Game.isGacha62 == 1) {
                     label.text = "牡蠣";
-                    Instantiate(img_A23, transform.position + b, transform.rotation);
+                    Instantiate(img_A23, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -785,7 +785,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 12:
                 if (Game.isGacha63 == 1) {
                     label.text = "軍艦いくら";
-                    Instantiate(img_B01, transform.position + b, transform.rotation);
+                    Instantiate(img_B01, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -793,7 +793,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 13:
                 if (Game.isGacha64 == 1) {
                     label.text = "軍艦うに";
-                    Instantiate(img_B02, transform.position + b, transform.rotation);
+                    Instantiate(img_B02, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -801,7 +801,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 14:
                 if (Game.isGacha65 == 1) {
                     label.text = "フカヒレ";
-                    Instantiate(img_A35, transform.position + b, transform.rotation);
+                    Instantiate(img_A35, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -809,7 +809,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 15:
                 if (Game.isGacha66 == 1) {
                     label.text = "軍艦キャビア";
-                    Instantiate(img_B14, transform.position + b, transform.rotation);
+                    Instantiate(img_B14, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -817,7 +817,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 16:
                 if (Game.isGacha67 == 1) {
                     label.text = "大トロ";
-                    Instantiate(img_A03, transform.position + b, transform.rotation);
+                    Instantiate(img_A03, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -825,7 +825,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 17:
                 if (Game.isGacha68 == 1) {
                     label.text = "トリュフ";
-                    Instantiate(img_A36, transform.position + b, transform.rotation);
+                    Instantiate(img_A36, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -833,7 +833,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 18:
                 if (Game.isGacha69 == 1) {
                     label.text = "ビーフ";
-                    Instantiate(img_A31, transform.position + b, transform.rotation);
+                    Instantiate(img_A31, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -841,7 +841,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 19:
                 if (Game.isGacha70 == 1) {
                     label.text = "フォアグラ";
-                    Instantiate(img_A33, transform.position + b, transform.rotation);
+                    Instantiate(img_A33, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -849,7 +849,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 20:
                 if (Game.isGacha71 == 1) {
                     label.text = "アワビ";
-                    Instantiate(img_A30, transform.position + b, transform.rotation);
+                    Instantiate(img_A30, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -857,7 +857,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 21:
                 if (Game.isGacha72 == 1) {
                     label.text = "カリフォルニアトビコロール";
-                    Instantiate(img_F03, transform.position + b, transform.rotation);
+                    Instantiate(img_F03, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -865,7 +865,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 22:
                 if (Game.isGacha73 == 1) {
                     label.text = "金細巻き";
-                    Instantiate(img_C06, transform.position + b, transform.rotation);
+                    Instantiate(img_C06, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -873,7 +873,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 23:
                 if (Game.isGacha74 == 1) {
                     label.text = "軍艦金";
-                    Instantiate(img_B16, transform.position + b, transform.rotation);
+                    Instantiate(img_B16, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -881,7 +881,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 24:
                 if (Game.isGacha75 == 1) {
                     label.text = "金握り";
-                    Instantiate(img_A38, transform.position + b, transform.rotation);
+                    Instantiate(img_A38, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }
@@ -891,7 +891,7 @@ public class Btn_Item_Manager : MonoBehaviour
             case 25:
                 if (Game.isGacha75 == 1) {
                     label.text = "コイン";
-                    Instantiate(img_X99, transform.position + b, transform.rotation);
+                    Instantiate(img_X99, transform.position + offset, transform.rotation);
                 } else {
                     iscoin();
                 }

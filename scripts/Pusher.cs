@@ -19,9 +19,9 @@ public class Pusher : MonoBehaviour
 
 	public virtual void Update()
 	{
-		Vector3 b = new Vector3(0f, 0f, Mathf.Sin(Time.time));
+		Vector3 offset = new Vector3(0f, 0f, Mathf.Sin(Time.time));
 		// MovePosition is used rather than setting transform so the physics body pushes things in
 		// its way.
-		rigidbody.MovePosition(origin + b);
+		rigidbody.MovePosition(origin + offset);
 	}
 }
