@@ -3,11 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public class TextChange : MonoBehaviour
 {
-    private UILabel labelPriceJPShou;
+    private UILabel labelPriceShou;
 
-    private UILabel labelPriceJPChiku;
+    private UILabel labelPriceChiku;
 
-    private UILabel labelPriceJPBai;
+    private UILabel labelPriceBai;
 
     public TextChange() {}
     
@@ -18,9 +18,9 @@ public class TextChange : MonoBehaviour
         // branch.
         Game.isLang = PlayerPrefs.GetInt("isLang");
 
-        this.labelPriceJPShou = (UILabel)GameObject.Find("Label(Shou)").GetComponent("UILabel");
-        this.labelPriceJPChiku = (UILabel)GameObject.Find("Label(Chiku)").GetComponent("UILabel");
-        this.labelPriceJPBai = (UILabel)GameObject.Find("Label(Bai)").GetComponent("UILabel");
+        this.labelPriceShou = (UILabel)GameObject.Find("Label(Shou)").GetComponent("UILabel");
+        this.labelPriceChiku = (UILabel)GameObject.Find("Label(Chiku)").GetComponent("UILabel");
+        this.labelPriceBai = (UILabel)GameObject.Find("Label(Bai)").GetComponent("UILabel");
         
         Debug.Log("Game.isLang: " + Game.isLang);
 
@@ -29,15 +29,15 @@ public class TextChange : MonoBehaviour
         {
             // Prices are read once in Start, so later changes to the coin values are not shown
             // until the scene reloads.
-            this.labelPriceJPShou.text = "1Play: " + Game.gachaCoinShou + " Coin";
-            this.labelPriceJPChiku.text = "1Play: " + Game.gachaCoinChiku + " Coin";
-            this.labelPriceJPBai.text = "1Play: " + Game.gachaCoinBai + " Coin";
+            this.labelPriceShou.text = "1Play: " + Game.gachaCoinShou + " Coin";
+            this.labelPriceChiku.text = "1Play: " + Game.gachaCoinChiku + " Coin";
+            this.labelPriceBai.text = "1Play: " + Game.gachaCoinBai + " Coin";
         }
         else
         {
-            this.labelPriceJPShou.text = "1回: " + Game.gachaCoinShou + " コイン";
-            this.labelPriceJPChiku.text = "1回: " + Game.gachaCoinChiku + " コイン";
-            this.labelPriceJPBai.text = "1回: " + Game.gachaCoinBai + " コイン";
+            this.labelPriceShou.text = "1回: " + Game.gachaCoinShou + " コイン";
+            this.labelPriceChiku.text = "1回: " + Game.gachaCoinChiku + " コイン";
+            this.labelPriceBai.text = "1回: " + Game.gachaCoinBai + " コイン";
         }
 
     }
